@@ -1,0 +1,2 @@
+fastcgi-mono-server4 /applications=/:src/www /socket=tcp:127.0.0.1:9000 &
+nginx -c "$PWD/nginx.conf"
